@@ -1,0 +1,18 @@
+public static class Quality
+{
+    /// <summary>
+    /// Each member's value is its size in pixels, so a cast to int gives the size directly.
+    /// </summary>
+    public enum TexRes
+    {
+        _8 = 8,
+        _16 = 16,
+        _32 = 32,
+        _64 = 64,
+        _128 = 128,
+        _256 = 256,
+        _512 = 512,
+        _1024 = 1024,
+        _2048 = 2048
+    }
+}
