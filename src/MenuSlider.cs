@@ -25,10 +25,10 @@ public class MenuSlider : Slider
         // Left and right only step a horizontal slider and up and down only a vertical one; the
         // last argument is the direction in which that key lowers the value.
         this._moveHandlers = new Dictionary<MoveDirection, Func<bool>> {
-            { MoveDirection.Left, () => this.MoveIf(true, this.FindSelectableOnLeft, Direction.RightToLeft) },
+            { MoveDirection.Left, () => this.MoveIf(true, this.FindSelectableOnLeft, Direction.LeftToRight) },
             { MoveDirection.Up, () => this.MoveIf(false, this.FindSelectableOnUp, Direction.TopToBottom) },
-            { MoveDirection.Down, () => this.MoveIf(false, this.FindSelectableOnDown, Direction.TopToBottom) },
-            { MoveDirection.Right, () => this.MoveIf(true, this.FindSelectableOnRight, Direction.LeftToRight) }
+            { MoveDirection.Down, () => this.MoveIf(false, this.FindSelectableOnDown, Direction.BottomToTop) },
+            { MoveDirection.Right, () => this.MoveIf(true, this.FindSelectableOnRight, Direction.RightToLeft) }
         };
     }
 
@@ -116,7 +116,7 @@ public class MenuSlider : Slider
             return false;
         }
 
-        // Example: with RightToLeft, the Left key calls Decrease and the Right key calls Increase.
+        // Example: with RightToLeft, the Left key calls Increase and the Right key calls Decrease.
         if (this.direction == decreaseDirection)
         {
             this.Decrease();
