@@ -84,8 +84,7 @@ public class MenuSlider : Slider
     protected override void OnEnable()
     {
         base.OnEnable();
-        // Runs on every enable, and Start runs it once more, so the label listener gets added
-        // again each time; the label text is the same either way.
+        // Runs on every enable, and Start runs it once more; UpdateChildren keeps one label listener.
         this.UpdateChildren();
     }
 
@@ -93,6 +92,7 @@ public class MenuSlider : Slider
     {
         if (this._settings.Label != null)
         {
+            this.onValueChanged.RemoveListener(this.UpdateLabel);
             this.onValueChanged.AddListener(this.UpdateLabel);
             this.UpdateLabel(this.value);
         }

@@ -187,6 +187,11 @@ namespace UnityEngine.Events
             this._listeners.Add(call);
         }
 
+        public void RemoveListener(Action<T0> call)
+        {
+            this._listeners.RemoveAll(listener => listener == call);
+        }
+
         public void Invoke(T0 arg0)
         {
             this._listeners.ForEach(listener => listener(arg0));
