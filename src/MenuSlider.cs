@@ -248,8 +248,7 @@ public class MenuSlider : Slider
     /// </summary>
     void RotateChild(GameObject child, float z)
     {
-        RectTransform rt = child.GetComponent<RectTransform>();
-        rt.rotation = Quaternion.Euler(0, 0, z);
+        child.GetComponent<RectTransform>().rotation = Quaternion.Euler(0, 0, z);
     }
 
     public void OnHover()
